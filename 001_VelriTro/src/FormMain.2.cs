@@ -410,7 +410,7 @@ namespace VelriTro
             string strTmpRegCode = ds.Tables[0].Rows[0]["regCode"].ToString();
             string _publicKey_e = "AQAB";
             string _publicKey_n = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
-            string strMcieoeEncr = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string strMcieoeEncr = encryptPwd(new FS_GetMcieoe().getMcieoe());
             string dataInCode = "";
             DateTime expirDate = new DateTime(2099, 12, 30);
             DateTime effectDate = new DateTime(1999, 01, 01);
@@ -469,7 +469,7 @@ namespace VelriTro
                     BigInteger n = new BigInteger(btN);
                     BigInteger pubE = new BigInteger(btE);
 
-                    dataInCode = bsDPEncr(encSat(tmp, pubE, n));
+                    dataInCode = encryptPwd(encSat(tmp, pubE, n));
 
                 }
                 catch
@@ -517,7 +517,7 @@ namespace VelriTro
 
                     fsr.Seek(-32, SeekOrigin.End);
                     fsr.Read(md5check, 0, 32);
-                    byte[] cryt = Convert.FromBase64String(bsDPDryp(Convert.ToBase64String(md5check)));
+                    byte[] cryt = Convert.FromBase64String(decryptPwd(Convert.ToBase64String(md5check)));
                     for (int i = 0; i < 16; i++)
                     {
                         UInt16 Btm = Convert.ToUInt16(cryt[i]);

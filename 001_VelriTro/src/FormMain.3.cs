@@ -101,6 +101,8 @@ namespace VelriTro
             DataSet ds = new DataSet();
             ds.ReadXml("../../data/policyList.xml");
             DataTable dtPop = ds.Tables[0];
+            // Rows read from XML are Added, and deleting an Added row removes it at once; accepted rows are only marked.
+            dtPop.AcceptChanges();
             DataTable dtPolicy = dtPop.Copy();
             DataTable dtSugg = dtPop.Copy();
             int policyIndex = 0;
@@ -111,12 +113,12 @@ namespace VelriTro
                 {
                     // Delete only marks rows, so row positions stay fixed during the loop.
                     // AcceptChanges below then removes the marked rows.
-                    dtSugg.Rows[policyIndex].Delete();
+                    dtSugg.Rows[i].Delete();
                     suggIndex++;
                 }
                 else
                 {
-                    dtPolicy.Rows[suggIndex].Delete();
+                    dtPolicy.Rows[i].Delete();
                     policyIndex++;
                 }
             }
@@ -264,7 +266,7 @@ namespace VelriTro
             const string strD = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
             // The machine value is encoded here so it can be compared as a string with the decoded
             // registration code.
-            string cClientMac = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string cClientMac = encryptPwd(new FS_GetMcieoe().getMcieoe());
 
             //***********注册码解密***********//
             int iStart;
@@ -333,9 +335,9 @@ namespace VelriTro
 
                     BigInteger expB = new BigInteger(exp);
                     BigInteger modB = new BigInteger(mod);
-                    // The result goes through bsDPEncr in the same way as the machine string, so
+                    // The result goes through encryptPwd in the same way as the machine string, so
                     // both sides of the comparison are in one form.
-                    decrtedCode = bsDPEncr(encSat(decrtedCode, expB, modB));
+                    decrtedCode = encryptPwd(encSat(decrtedCode, expB, modB));
                 }
                 catch
                 {
@@ -672,7 +674,7 @@ namespace VelriTro
             string cRegCode = dsReg.Tables[0].Rows[0]["regCode"].ToString();
             string strN = "AQAB";
             const string strD = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
-            string cClientMac = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string cClientMac = encryptPwd(new FS_GetMcieoe().getMcieoe());
 
             //***********注册码解密***********//
             int iStart;
@@ -717,7 +719,7 @@ namespace VelriTro
 
                     BigInteger expB = new BigInteger(exp);
                     BigInteger modB = new BigInteger(mod);
-                    decrtedCode = bsDPEncr(encSat(decrtedCode, expB, modB));
+                    decrtedCode = encryptPwd(encSat(decrtedCode, expB, modB));
                 }
                 catch
                 {
@@ -780,7 +782,7 @@ namespace VelriTro
             string cRegCode = dsReg.Tables[0].Rows[0]["regCode"].ToString();
             string strN = "AQAB";
             const string strD = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
-            string cClientMac = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string cClientMac = encryptPwd(new FS_GetMcieoe().getMcieoe());
 
             //***********注册码解密***********//
             int iStart;
@@ -825,7 +827,7 @@ namespace VelriTro
 
                     BigInteger expB = new BigInteger(exp);
                     BigInteger modB = new BigInteger(mod);
-                    decrtedCode = bsDPEncr(encSat(decrtedCode, expB, modB));
+                    decrtedCode = encryptPwd(encSat(decrtedCode, expB, modB));
                 }
                 catch
                 {

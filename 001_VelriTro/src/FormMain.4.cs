@@ -24,7 +24,7 @@ namespace VelriTro
             string pubExponent = "AQAB";
             string pubModulus = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
 
-            string originalData = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string originalData = encryptPwd(new FS_GetMcieoe().getMcieoe());
             String localRegCode;
             int index;            
             String randomStr = "";
@@ -78,7 +78,7 @@ namespace VelriTro
                     byte[] exponent = Convert.FromBase64String(pubExponent);
                     BigInteger n = new BigInteger(modulus);
                     BigInteger eInt = new BigInteger(exponent);
-                    localRegCode = bsDPEncr(encSat(localRegCode, eInt, n));
+                    localRegCode = encryptPwd(encSat(localRegCode, eInt, n));
 
                 }
                 catch
@@ -159,7 +159,7 @@ namespace VelriTro
             string pubExponent = "AQAB";
             string pubModulus = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
 
-            string originalData = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string originalData = encryptPwd(new FS_GetMcieoe().getMcieoe());
             String localRegCode;
             String randomStr = "";
 
@@ -213,7 +213,7 @@ namespace VelriTro
                     byte[] exponent = Convert.FromBase64String(pubExponent);
                     BigInteger n = new BigInteger(modulus);
                     BigInteger eInt = new BigInteger(exponent);
-                    localRegCode = bsDPEncr(encSat(localRegCode, eInt, n));
+                    localRegCode = encryptPwd(encSat(localRegCode, eInt, n));
                 }
                 catch
                 {
@@ -289,7 +289,7 @@ namespace VelriTro
             string pubExponent = "AQAB";
             string pubModulus = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
 
-            string originalData = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string originalData = encryptPwd(new FS_GetMcieoe().getMcieoe());
             String localRegCode;
             String randomStr = "";
 
@@ -343,7 +343,7 @@ namespace VelriTro
                     byte[] exponent = Convert.FromBase64String(pubExponent);
                     BigInteger n = new BigInteger(modulus);
                     BigInteger eInt = new BigInteger(exponent);
-                    localRegCode = bsDPEncr(encSat(localRegCode, eInt, n));
+                    localRegCode = encryptPwd(encSat(localRegCode, eInt, n));
                 }
                 catch
                 {
@@ -413,7 +413,7 @@ namespace VelriTro
             string pubExponent = "AQAB";
             string pubModulus = "yi2XKdUdxTfXgiqfjzdePAyTy8RT5xqPaYDPtPn2dSlU/TDy/e+AElUZ+2rW/voyhnt5nK01xbogbw/DhaI9uYB0Z6N0/o56pU8r8zs3/K2Yvrba38Hzhs+IcNSuP029jn4OAFBXt5KZJEC58m73kroj8sLz69VuMjmavwYU9RUHoQdndH++Plza53AOhrXY0AAnQXTo1o0TAsuqhIx+7PEX+kwQUKw1P6VaPk5Q8psfLT69sdr7/jWX/4HEucTGGvpo3hBnznznmbqTnJgUWuVnMeHhhw3p/5AjBT0nd2yQTaGqWkvz1i1iCUsf8YecqGwWS8V+dW/Se3MzyZXB5w==";
             
-            string originalData = bsDPEncr(new FS_GetMcieoe().getMcieoe());
+            string originalData = encryptPwd(new FS_GetMcieoe().getMcieoe());
             String localRegCode;
             String randomStr = "";
 
@@ -467,7 +467,7 @@ namespace VelriTro
                     byte[] exponent = Convert.FromBase64String(pubExponent);
                     BigInteger n = new BigInteger(modulus);
                     BigInteger eInt = new BigInteger(exponent);
-                    localRegCode = bsDPEncr(encSat(localRegCode, eInt, n));
+                    localRegCode = encryptPwd(encSat(localRegCode, eInt, n));
                 }
                 catch
                 {
@@ -730,6 +730,9 @@ namespace VelriTro
             byte[] key = System.Text.Encoding.ASCII.GetBytes("CHANGEME");
             byte[] iv = System.Text.Encoding.ASCII.GetBytes("CHANGEME");      
             
+            // Input that does not decrypt gives back string.Empty, which every caller treats as a failed check.
+            try
+            {
             byte[] byEnc = Convert.FromBase64String(encryptedCode);  
               
             DESCryptoServiceProvider cryptDecryptAlgorithm = new DESCryptoServiceProvider();
@@ -741,6 +744,11 @@ namespace VelriTro
             StreamReader streamRd = new StreamReader(cryStrCryptor2);  
             
             return streamRd.ReadToEnd();  
+            }
+            catch
+            {
+                return string.Empty;
+            }
         }
 
         private string encryptPwd(string source)                

@@ -11,142 +11,6 @@ namespace VelriTro
 {
     public partial class FormMain : Form
     {
-        #region 程序界面切换动作
-        /// <summary>
-        /// All panels fill the same 750x593 area at about (185,116), so each switch hides the rest.
-        /// Clicking the open panel's button again hides it and leaves the area blank.
-        /// </summary>
-        void btnHome_Click(object sender, EventArgs e)
-        {
-            panHome.Visible = !panHome.Visible;
-            panStrategy.Visible = false;
-            panDataAnalysis.Visible = false;
-            panAccelerator.Visible = false;
-            panPractise.Visible = false;
-            panRegister.Visible = false;
-            panAgencyService.Visible = false;
-            panVerifyStrategy.Visible = false;
-            panNetOptimize.Visible = false;
-        }
-
-        /// <summary>
-        /// Leaves panel visibility alone and acts on the shared FormStrategy.formStrategy: it
-        /// refreshes it while panStrategy is hidden and hides it otherwise.
-        /// </summary>
-        private void btnStrategy_Click(object sender, EventArgs e)
-        {
-            if (!panStrategy.Visible)
-                FormStrategy.formStrategy.Refresh();
-            else
-                FormStrategy.formStrategy.Hide();
-        }
-
-        /// <summary>
-        /// Creates the report window on first use and then reuses the static instance, so repeated
-        /// clicks toggle one window. Always returns true.
-        /// </summary>
-        private bool btnDataAnalysis_v2_Click()
-        {
-            if (FormDataReport.formDataReport == null)
-                FormDataReport.formDataReport = new FormDataReport();
-            if (FormDataReport.formDataReport.Visible)
-                FormDataReport.formDataReport.Hide();
-            else
-            {
-                FormDataReport.formDataReport.Show();
-                FormDataReport.formDataReport.Activate();
-
-            }
-            return true;
-        }
-
-        private void btnDataAnalysis_Click(object sender, EventArgs e)
-        {
-            btnDataAnalysis_v2_Click();
-            return;
-        }
-
-        private void btnAccelerator_Click(object sender, EventArgs e)
-        {
-            panHome.Visible = false;
-            panStrategy.Visible = false;
-            panDataAnalysis.Visible = false;
-            panAccelerator.Visible = !panAccelerator.Visible;
-            panPractise.Visible = false;
-            panRegister.Visible = false;
-            panAgencyService.Visible = false;
-            panVerifyStrategy.Visible = false;
-            panNetOptimize.Visible = false;
-        }
-
-        /// <summary>
-        /// Flips only panPractise and leaves the other panels as they are. Panels added to the form
-        /// earlier are drawn in front, so it shows only where those are hidden.
-        /// </summary>
-        private void btnPractise_Click(object sender, EventArgs e)
-        {
-            if (panPractise.Visible)
-                this.panPractise.Visible = false;
-            else
-                this.panPractise.Visible = true;
-        }
-
-        private void btnRegister_Click(object sender, EventArgs e)
-        {
-            panHome.Visible = false;
-            panStrategy.Visible = false;
-            panDataAnalysis.Visible = false;
-            panAccelerator.Visible = false;
-            panPractise.Visible = false;
-            panRegister.Visible = !panRegister.Visible;
-            panAgencyService.Visible = false;
-            panVerifyStrategy.Visible = false;
-            panNetOptimize.Visible = false;
-        }
-
-        /// <summary>
-        /// FormVip.formVip is refreshed only when the panel is about to be shown.
-        /// </summary>
-        private void btnAgencyService_Click(object sender, EventArgs e)
-        {
-            if (!panAgencyService.Visible)
-                FormVip.formVip.Refresh();
-            panHome.Visible = false;
-            panStrategy.Visible = false;
-            panDataAnalysis.Visible = false;
-            panAccelerator.Visible = false;
-            panPractise.Visible = false;
-            panRegister.Visible = false;
-            panAgencyService.Visible = !panAgencyService.Visible;
-            panVerifyStrategy.Visible = false;
-            panNetOptimize.Visible = false;
-        }
-        private void btnVerifyStrategy_Click(object sender, EventArgs e)
-        {
-            panHome.Visible = false;
-            panStrategy.Visible = false;
-            panDataAnalysis.Visible = false;
-            panAccelerator.Visible = false;
-            panPractise.Visible = false;
-            panRegister.Visible = false;
-            panAgencyService.Visible = false;
-            panVerifyStrategy.Visible = !panVerifyStrategy.Visible;
-            panNetOptimize.Visible = false;
-        }
-        private void btnNetOptimize_Click(object sender, EventArgs e)
-        {
-            panHome.Visible = false;
-            panStrategy.Visible = false;
-            panDataAnalysis.Visible = false;
-            panAccelerator.Visible = false;
-            panPractise.Visible = false;
-            panRegister.Visible = false;
-            panAgencyService.Visible = false;
-            panVerifyStrategy.Visible = false;
-            panNetOptimize.Visible = !panNetOptimize.Visible;
-        }
-        #endregion
-
         #region 界面布局
         /// <summary>
         /// timerBidder is enabled here, so its 500 ms ticks start with the form whatever panel is
@@ -3766,5 +3630,275 @@ namespace VelriTro
             this.ResumeLayout(false);
         }
         #endregion
+
+        private System.ComponentModel.IContainer components;
+        private Label label2;
+        private Button btnHome;
+        private Button btnPractise;
+        private Label label4;
+        private Label label5;
+        private Button btnRegister;
+        private Label label6;
+        private Button btnAccelerator;
+        private Label label8;
+        private Label label9;
+        private Label label7;
+        private Panel panOperation;
+        private Label label82;
+        private Button btnNetOptimize;
+        private Label label83;
+        private Button btnStrategy;
+        private Label label1;
+        private Button btnVerifyStrategy;
+        private Button btnDataAnalysis;
+        private Button btnAgencyService;
+        private Button btnQuit;
+        private Panel panHome;
+        private TableLayoutPanel tableLayoutPanel3;
+        private LinkLabel linkLabel1;
+        private LinkLabel linkLabel6;
+        private LinkLabel linkLabel3;
+        private LinkLabel linkLabel7;
+        private LinkLabel linkLabel4;
+        private LinkLabel linkLabel5;
+        private TableLayoutPanel tableLayoutPanel2;
+        private Label label71;
+        private Label label74;
+        private LinkLabel linkLblQA;
+        private LinkLabel linkLabel2;
+        private TableLayoutPanel tableLayoutPanel1;
+        private Label label61;
+        private Label label62;
+        private Label label63;
+        private Label label56;
+        private Label label58;
+        private TableLayoutPanel tableLayoutPanel11;
+        private LinkLabel linkLabel8;
+        private Label label57;
+        private Label label80;
+        private Label label84;
+        private Label label68;
+        private Label label69;
+        private Label label64;
+        private Label label59;
+        private Label label107;
+        private Label label12;
+        private Label label108;
+        private Label label65;
+        private Label label19;
+        private Label label55;
+        private Label label18;
+        private Panel panStrategy;
+        private Label lblSuggAuthor_4;
+        private LinkLabel linkLblSugg_4;
+        private Label lblSuggAuthor_3;
+        private LinkLabel linkLblSugg_3;
+        private Label lblSuggAuthor_2;
+        private Label lblPolicyAuthor_8;
+        private LinkLabel linkLblPolicy_8;
+        private Label lblPolicyAuthor_2;
+        private Label lblPolicyAuthor_3;
+        private Label lblPolicyAuthor_4;
+        private Label lblPolicyAuthor_5;
+        private Label lblPolicyAuthor_6;
+        private Label lblPolicyAuthor_7;
+        private Label lblSuggAuthor_1;
+        private Label lblPolicyAuthor_1;
+        private LinkLabel linkLblSugg_1;
+        private LinkLabel linkLblSugg_2;
+        private LinkLabel linkLblPolicy_4;
+        private LinkLabel linkLblPolicy_5;
+        private LinkLabel linkLblPolicy_6;
+        private LinkLabel linkLblPolicy_7;
+        private LinkLabel linkLblPolicy_3;
+        private LinkLabel linkLblPolicy_2;
+        private LinkLabel linkLblPolicy_1;
+        private Label label20;
+        private Label label21;
+        private Panel panDataAnalysis;
+        private TableLayoutPanel tableLayoutPanel5;
+        private LinkLabel linkLblBuyTip1;
+        private PictureBox pbxTipBuy2;
+        private Label lblBuyTip1;
+        private Button btnPrice_BidNumDetail;
+        private Button btnBidHistoryTrend;
+        private Label label28;
+        private Label label29;
+        private Label label30;
+        private Label label31;
+        private Label label25;
+        private Label label27;
+        private Label label26;
+        private Label label24;
+        private PictureBox pictureBox3;
+        private PictureBox pictureBox1;
+        private Label label22;
+        private Label label23;
+        private Panel panAccelerator;
+        private Button btnRunAccelerator;
+        private CheckBox cbxAutoFocusMouseToSubmitVerifyCode;
+        private Label label87;
+        private PictureBox pictureBox4;
+        private LinkLabel linkLblHowToPickMyAccelerator;
+        private Button btnAccelerateBSimulator;
+        private Button btnRunAccelerateB;
+        private Label label85;
+        private PictureBox pbxTipBuy3;
+        private LinkLabel lblBuyTip2;
+        private Button btnAcceleratorPractise;
+        private Button btnSetQuickAdd;
+        private Label label41;
+        private Label label42;
+        private Button btnSetSafeLock;
+        private Label label39;
+        private Label label40;
+        private Label label37;
+        private Label label38;
+        private Label label33;
+        private Panel panAgencyService;
+        private PictureBox pictureBox2;
+        private TableLayoutPanel tableLayoutPanel7;
+        private Label label54;
+        private Label label49;
+        private Label label70;
+        private PictureBox picBtnBuyService;
+        private TableLayoutPanel tableLayoutPanel6;
+        private Label label89;
+        private Label label78;
+        private Label label79;
+        private Label label77;
+        private Label label76;
+        private Label label75;
+        private LinkLabel linkLblVisitRecommend;
+        private Label label46;
+        private Label label32;
+        private Label label47;
+        private Label label48;
+        private Label label17;
+        private Label label43;
+        private Label label45;
+        private Label label44;
+        private Label label86;
+        private Label label88;
+        private Label label53;
+        private Label label52;
+        private Label label51;
+        private Label label50;
+        private Label label16;
+        private Label label13;
+        private Panel panRegister;
+        private TableLayoutPanel tableLayoutPanel10;
+        private Label label81;
+        private Label lbl2;
+        private LinkLabel lblCopyToClipboard;
+        private Label lbl4;
+        private LinkLabel linkLblBuyPage;
+        private TableLayoutPanel tableLayoutPanel9;
+        private Label lblVersionInfo;
+        private Label lblExpirTime;
+        private LinkLabel linkLblRegiDiffer;
+        private Label label60;
+        private Label label66;
+        private Button btnOnlineUpgrade;
+        private Label label67;
+        private TextBox txtMcieoe;
+        private TextBox txtGegr;
+        private Button btnOk;
+        private Label lbl1;
+        private LinkLabel linkLblEmail;
+        private LinkLabel linkLblWebsite;
+        private Label lbl3;
+        private Label label34;
+        private PictureBox picSplitter;
+        private Panel panel1;
+        private Label lblVersion;
+        private ContextMenuStrip ctxRightMenu;
+        private ToolStripMenuItem 首页ToolStripMenuItem;
+        private ToolStripMenuItem 竞拍攻略ToolStripMenuItem;
+        private ToolStripMenuItem 竞拍模拟练习ToolStripMenuItem;
+        private ToolStripMenuItem 近期数据分析ToolStripMenuItem;
+        private ToolStripMenuItem 出价策略验证ToolStripMenuItem;
+        private ToolStripMenuItem 自助竞拍加速器ToolStripMenuItem;
+        private ToolStripMenuItem 竞拍网络优化ToolStripMenuItem;
+        private ToolStripMenuItem 代理竞拍服务ToolStripMenuItem;
+        private ToolStripMenuItem 购买升级ToolStripMenuItem;
+        private ToolStripMenuItem 在线升级ToolStripMenuItem;
+        private ToolStripMenuItem ctxRightMenu_QA;
+        private ToolStripMenuItem 关于我们ToolStripMenuItem;
+        private ToolStripMenuItem rightMenuWebSite;
+        private ToolStripMenuItem rightMenuEmail;
+        private ToolStripMenuItem rightMenuTaoBao;
+        private ToolStripMenuItem rightMenuMainProds;
+        private ToolStripMenuItem 退出ToolStripMenuItem;
+        private Button btnSimulation;
+        private Label label11;
+        private Label label14;
+        private Label label3;
+        private Label label15;
+        private Button btnPractiseEvaluation;
+        private Label label35;
+        private ComboBox cbxSimulateItem;
+        private Label lblSimulateStartTime;
+        private ComboBox cbxSimulateStartTime;
+        private Label label10;
+        private Label lblBuyTip3;
+        private Panel panPractise;
+        private CheckBox cbxHidePractiseResult;
+        private TableLayoutPanel tableLayoutPanel4;
+        private PictureBox pbxTipBuy1;
+        private LinkLabel linkLblBuyTip3;
+        private Panel panVerifyStrategy;
+        private DataGridView dGridVerifyStrategyResult;
+        private DataGridViewTextBoxColumn Column5;
+        private DataGridViewTextBoxColumn Column6;
+        private DataGridViewTextBoxColumn firstPriceDrawBack;
+        private DataGridViewTextBoxColumn Column7;
+        private FlowLayoutPanel flowLayoutVerifyResult;
+        private Label label94;
+        private Label lblVerifyStrategyResult;
+        private Button btnCalcVerifyStrategyResult;
+        private Label lblVerifyStrategyTip;
+        private FlowLayoutPanel flowLayoutPanel1;
+        private Label label90;
+        private NumericUpDown numVerStrategy_bidMin;
+        private Label label92;
+        private NumericUpDown numVerStrategy_bidSec;
+        private Label label93;
+        private NumericUpDown numVerStrategy_addPrice;
+        private Label label95;
+        private NumericUpDown numInputVerifyCodeTime;
+        private Label lblVerifyStrategy_HangWay;
+        private PictureBox pbxTipBuy4;
+        private LinkLabel linkLblBuy_VerifyStrategy;
+        private Label label91;
+        private Label label100;
+        private Panel panNetOptimize;
+        private PictureBox pictureBox6;
+        private Label label109;
+        private PictureBox pbBuySets;
+        private Label label105;
+        private Label label104;
+        private Label label98;
+        private CheckBox cbxAutocutEnabled_PopCode;
+        private Label label73;
+        private Label label97;
+        private NumericUpDown numAutocut_PopCode;
+        private Label label72;
+        private CheckBox cbxAutocutEnabled_Submit;
+        private Label label101;
+        private NumericUpDown numAutocut_Submit;
+        private Label label36;
+        private CheckBox cbxAutocutEnabled_Deadline;
+        private Label label99;
+        private NumericUpDown numAutocut_Deadline;
+        private Label label106;
+        private PictureBox pictureBox5;
+        private Label label102;
+        private Label label103;
+        private Label label96;
+        private Label label111;
+        private System.Windows.Forms.Timer timerBidder;
+        private PictureBox pictureBox7;
+        private Label label110;
     }
 }

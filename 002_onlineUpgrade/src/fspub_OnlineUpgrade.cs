@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
@@ -14,6 +15,11 @@ namespace onlineUpgrade
     public class fspub_OnlineUpgrade
     {
         private string _connectionStr = "";//数据库连接字符串
+
+        /// <summary>
+        /// The update server's address: the setting updateServer of the program's config file, or the vendor's own.
+        /// </summary>
+        public static string UpdateServer = ConfigurationManager.AppSettings["updateServer"] ?? "http://www.update-server.example/";
 
         private string _prodID;
         private string _prodFullName;
@@ -280,7 +286,7 @@ namespace onlineUpgrade
 
                         if (downloadAddress != "null")
                         {
-                            string source = "http://www.update-server.example/updatePatch/" + downloadAddress;
+                            string source = UpdateServer + "updatePatch/" + downloadAddress;
                             string destination = "../../update patch/updatePatch.exe";
                             //下载的应该是一个exe文件
                             WebClient remoteClient = new WebClient();
@@ -308,7 +314,7 @@ namespace onlineUpgrade
 
                             if (downloadAddress != "null")
                             {
-                                string source = "http://www.update-server.example/updatePatch/" + downloadAddress;
+                                string source = UpdateServer + "updatePatch/" + downloadAddress;
                                 string destination = "../../update patch/updatePatch.exe";
                                 //下载的应该是一个exe文件
                                 WebClient remoteClient = new WebClient();
@@ -338,7 +344,7 @@ namespace onlineUpgrade
 
                             if (downloadAddress != "null")
                             {
-                                string source = "http://www.update-server.example/updatePatch/" + downloadAddress;
+                                string source = UpdateServer + "updatePatch/" + downloadAddress;
                                 string destination = "../../update patch/updatePatch.exe";
                                 //下载的应该是一个exe文件
                                 WebClient remoteClient = new WebClient();
@@ -361,7 +367,7 @@ namespace onlineUpgrade
 
                             if (downloadAddress != "null")
                             {
-                                string source = "http://www.update-server.example/updatePatch/" + downloadAddress;
+                                string source = UpdateServer + "updatePatch/" + downloadAddress;
                                 string destination = "../../update patch/updatePatch.exe";
                                 //下载的应该是一个exe文件
                                 WebClient remoteClient = new WebClient();
@@ -422,7 +428,7 @@ namespace onlineUpgrade
         private void setConnectionStr()
         {
             WebClient localClient = new WebClient();
-            localClient.DownloadFile("http://www.update-server.example/connStr.xml", "connStr.xml");
+            localClient.DownloadFile(UpdateServer + "connStr.xml", "connStr.xml");
             DataSet ds = new DataSet();
             ds.ReadXml("connStr.xml");
             string first = ds.Tables[0].Rows[0][0].ToString();
