@@ -54,7 +54,7 @@ namespace VelriTro
             double[] prices = new double[121];
             for (int i = 0; i < prices.Length; i++)
             {
-                prices[i] = Convert.ToDouble(FormPractise_Bid.recordingAt(_recording, FormPractise_Bid.RoundEndSecond - 120 + i)["lowestPrice"]);
+                prices[i] = FormPractise_Bid.lowestPriceAt(_recording, FormPractise_Bid.RoundEndSecond - 120 + i);
             }
             FormDataAnalysis_HistroyBid.plot(g, area, prices, Pens.Red);
             g.DrawString("11:28:00", Font, Brushes.Black, area.Left - 25, area.Bottom + 10);

@@ -20,15 +20,15 @@ namespace VelriTro
         /// </summary>
         public static string verifyStrategy(DataTable recording, int lowestPrice, int lowestSecond, int bidSecond, int addPrice, int inputSeconds)
         {
-            int price = Convert.ToInt32(FormPractise_Bid.recordingAt(recording, bidSecond)["lowestPrice"]) + addPrice;
+            int price = FormPractise_Bid.lowestPriceAt(recording, bidSecond) + addPrice;
             int submit = bidSecond + inputSeconds + 2;
             while (addPrice > FormPractise_Bid.PriceRange && submit <= FormPractise_Bid.RoundEndSecond
-                && !FormPractise_Bid.isValidBid(price, Convert.ToInt32(FormPractise_Bid.recordingAt(recording, submit)["lowestPrice"])))
+                && !FormPractise_Bid.isValidBid(price, FormPractise_Bid.lowestPriceAt(recording, submit)))
             {
                 submit++;
             }
             if (submit > FormPractise_Bid.RoundEndSecond) return "无效：提交时拍卖已结束";
-            if (!FormPractise_Bid.isValidBid(price, Convert.ToInt32(FormPractise_Bid.recordingAt(recording, submit)["lowestPrice"])))
+            if (!FormPractise_Bid.isValidBid(price, FormPractise_Bid.lowestPriceAt(recording, submit)))
                 return "无效：出价超出提交时最低价±300";
             if (FormPractise_End.isWinning(price, submit, lowestPrice, lowestSecond)) return StrategyWon;
             return "未中标：出价" + price + "元低于最低成交价或提交晚于最低成交价出价时间";

@@ -80,7 +80,7 @@ namespace VelriTro
 
         public int currentLowestPrice
         {
-            get { return Convert.ToInt32(recordingAt(_recording, currentSecond)["lowestPrice"]); }
+            get { return lowestPriceAt(_recording, currentSecond); }
         }
 
         public int price
@@ -101,6 +101,11 @@ namespace VelriTro
                 found = row;
             }
             return found;
+        }
+
+        public static int lowestPriceAt(DataTable recording, int second)
+        {
+            return Convert.ToInt32(recordingAt(recording, second)["lowestPrice"]);
         }
 
         public static bool isValidBid(int price, int lowestPrice)
@@ -172,10 +177,11 @@ namespace VelriTro
             if (dlg.ShowDialog(this) != DialogResult.OK) return;
 
             int submitSecond = currentSecond;
-            int lowest = currentLowestPrice;
+            int lowest = lowestPriceAt(_recording, submitSecond);
+            double inputSeconds = (clockNow - bidClock).TotalSeconds;
             bool codeRight = txtCode.Text.Trim() == FormPractise._verifyCodeResult[index];
             bool valid = codeRight && submitSecond <= RoundEndSecond && isValidBid(bidPrice, lowest);
-            saveRecord(_recordFile.Replace(".xml", ""), clockNow, bidPrice, lowest, (clockNow - bidClock).TotalSeconds, codeRight, valid);
+            saveRecord(_recordFile.Replace(".xml", ""), clockNow, bidPrice, lowest, inputSeconds, codeRight, valid);
             if (valid)
             {
                 _lastValidPrice = bidPrice;
@@ -187,7 +193,7 @@ namespace VelriTro
             if (!Convert.ToBoolean(ds.Tables[0].Rows[0]["practiseResultHide"].ToString()))
             {
                 string result = !codeRight ? "校验码错误，出价无效。" : valid ? "出价有效。" : "出价超出目前最低可成交价±300的范围，出价无效。";
-                MessageBox.Show(result + "\n\n出价：" + bidPrice + " 元，提交时最低可成交价：" + lowest + " 元，用时：" + (clockNow - bidClock).TotalSeconds.ToString("0.0") + " 秒。",
+                MessageBox.Show(result + "\n\n出价：" + bidPrice + " 元，提交时最低可成交价：" + lowest + " 元，用时：" + inputSeconds.ToString("0.0") + " 秒。",
                     "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
