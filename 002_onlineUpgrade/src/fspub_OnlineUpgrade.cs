@@ -412,7 +412,8 @@ namespace onlineUpgrade
             {
                 MessageBox.Show(_mbxDownloadUpdatePatchFinished);
                 _runUpdate[0] = "true";
-                _mainForm.Close();
+                // Closed on its own thread and waited for, so its closing handlers run before the directory changes.
+                _mainForm.Invoke(new MethodInvoker(_mainForm.Close));
                 Directory.SetCurrentDirectory("../../update patch/");
             }
             else if (r == "fail")//升级包下载失败
