@@ -94,7 +94,7 @@ namespace VelriTro
             }
         }
 
-        private void DecFS(byte[] key, string inFile, string outFile)
+        private static void DecFS(byte[] key, string inFile, string outFile)
         {
             byte[] data = File.ReadAllBytes(inFile);
             DESCryptoServiceProvider des = new DESCryptoServiceProvider();

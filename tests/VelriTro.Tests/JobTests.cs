@@ -41,6 +41,32 @@ namespace VelriTro.Tests
         }
 
         [Fact]
+        public void TrialPractiseRunsThroughTheEncryptedDll()
+        {
+            using (new ProgramTree())
+            using (ProgramTree.Answer(f => f is Form3Mtip || f is FormPractise || f.Text == "提示", DialogResult.Yes))
+            {
+                // The key practiseBid derives from the executable's tail decrypts the built dll/simulTot.dll.
+                byte[] exe = File.ReadAllBytes(typeof(FormMain).Assembly.Location);
+                byte[] md5 = System.Security.Cryptography.MD5.Create().ComputeHash(exe, exe.Length - 32, 32);
+                byte[] key = new byte[8];
+                for (int i = 0; i < 8; i++) key[i] = (byte)((md5[i * 2] + md5[i * 2 + 1]) % 255);
+                typeof(FormMain).GetMethod("DecFS", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .Invoke(null, new object[] { key, Path.GetFullPath("../../dll/simulTot.dll"), Path.GetFullPath("decrypted.dll") });
+                object simulTot = System.Reflection.Assembly.Load(File.ReadAllBytes("decrypted.dll")).CreateInstance("simulTot.simulTotDll");
+
+                FormMain._formCover = new FormCover();
+                FormMain main = new FormMain();
+                main.Show();
+                FormPractise practise = new FormPractise("201003.xml", 3150, new DateTime(2010, 3, 20, 10, 52, 30), 8000);
+                bool buy = (bool)simulTot.GetType().GetMethod("simulTotRun").Invoke(simulTot, new object[] { main, practise });
+                Assert.True(buy);
+                Assert.True(main.Visible);
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void BidWindowFollowsTheRecording()
         {
             using (new ProgramTree())
