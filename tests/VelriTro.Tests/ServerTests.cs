@@ -1,5 +1,9 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using onlineUpgrade;
 using Xunit;
 
@@ -35,12 +39,72 @@ namespace VelriTro.Tests
             }
         }
 
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
         [Fact]
-        public void UnreachableServerFails()
+        public void DataUpdateFetchesNewerFilesOnceAndTheEmergencyMessage()
         {
             using (new ProgramTree())
             {
-                Assert.ThrowsAny<Exception>(() => Query("http://127.0.0.1:9/", "Select * from freeman_bills"));
+                int messages = 0;
+                using (ProgramTree.Answer(f => f is Form3Mtip, DialogResult.OK))
+                using (ProgramTree.Answer(f => f.Text == "提示" && ++messages > 0, DialogResult.OK))
+                {
+                    FormMain._formCover = new FormCover();
+                    FormMain main = new FormMain();
+                    string shipped = fspub_OnlineUpgrade.UpdateServer;
+                    fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:8765/";
+                    try
+                    {
+                        Assert.Equal("succ", Call(main, "updateBidInfo"));
+                        Assert.Equal(1, messages);
+                        DataSet sysInfo = new DataSet();
+                        sysInfo.ReadXml("../../data/sysInfo.xml");
+                        Assert.Equal("20100601", sysInfo.Tables[0].Rows[0]["bidItemTimestamp"]);
+                        DataSet bidItem = new DataSet();
+                        bidItem.ReadXml("../../data/bidItem.xml");
+                        Assert.Equal("201006", bidItem.Tables[0].Rows[bidItem.Tables[0].Rows.Count - 1]["time"]);
+                        for (int i = 0; i < 100 && !(File.Exists("../../data/recording/201006.xml") && File.Exists("../../policy/strategy4.htm")); i++) Thread.Sleep(100);
+                        Assert.True(File.Exists("../../data/recording/201006.xml"));
+                        Assert.True(File.Exists("../../policy/strategy4.htm"));
+
+                        Assert.Equal("succ", Call(main, "updateBidInfo"));
+                        Assert.Equal(1, messages);
+
+                        object[] args = { 0 };
+                        Assert.StartsWith("紧急通知", (string)Call(main, "FetchEmergencyPushMsg", args));
+                    }
+                    finally
+                    {
+                        fspub_OnlineUpgrade.UpdateServer = shipped;
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void UpgradeDownloadsThePatchOrSaysItCannotConnect()
+        {
+            using (new ProgramTree())
+            using (ProgramTree.Answer(f => true, DialogResult.OK))
+            {
+                string shipped = fspub_OnlineUpgrade.UpdateServer;
+                fspub_OnlineUpgrade upgrade = new fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", false, null, new[] { "false" });
+                try
+                {
+                    fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:8765/";
+                    Assert.Equal("succ", Call(upgrade, "downloadUpdatePatch"));
+                    Assert.True(File.Exists("../../update patch/updatePatch.exe"));
+                    fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:9/";
+                    Assert.Equal("noConnect", Call(new fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", false, null, new[] { "false" }), "downloadUpdatePatch"));
+                }
+                finally
+                {
+                    fspub_OnlineUpgrade.UpdateServer = shipped;
+                }
             }
         }
     }
