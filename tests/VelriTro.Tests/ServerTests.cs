@@ -50,11 +50,10 @@ namespace VelriTro.Tests
             using (new ProgramTree())
             {
                 int messages = 0;
-                using (ProgramTree.Answer(f => f is Form3Mtip, DialogResult.OK))
                 using (ProgramTree.Answer(f => f.Text == "提示" && ++messages > 0, DialogResult.OK))
                 {
-                    FormMain._formCover = new FormCover();
-                    FormMain main = new FormMain();
+                    // Without its constructor, which starts the same update in the background.
+                    FormMain main = (FormMain)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormMain));
                     string shipped = fspub_OnlineUpgrade.UpdateServer;
                     fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:8765/";
                     try

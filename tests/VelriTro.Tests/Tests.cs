@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using VelriTro;
@@ -19,9 +20,12 @@ namespace VelriTro.Tests
         public static readonly string Source = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(ProgramTree).Assembly.CodeBase).LocalPath), "../../../../../001_VelriTro"));
         private readonly string _root = Path.Combine(Path.GetTempPath(), "velritro-" + Guid.NewGuid().ToString("N"));
         private readonly string _oldDir = Directory.GetCurrentDirectory();
+        private readonly int _idleWorkers;
 
         public ProgramTree()
         {
+            int io;
+            ThreadPool.GetAvailableThreads(out _idleWorkers, out io);
             foreach (string dir in new[] { "data", "policy", "verifyCode", "help", "dll" })
             {
                 foreach (string file in Directory.GetFiles(Path.Combine(Source, dir), "*", SearchOption.AllDirectories))
@@ -41,6 +45,15 @@ namespace VelriTro.Tests
 
         public void Dispose()
         {
+            // The windows under test start server work in the background, which works in the current
+            // directory; it ends before the next test lays out its own tree.
+            int idle, io;
+            for (int i = 0; i < 200; i++)
+            {
+                ThreadPool.GetAvailableThreads(out idle, out io);
+                if (idle >= _idleWorkers) break;
+                Thread.Sleep(50);
+            }
             Directory.SetCurrentDirectory(_oldDir);
             Directory.Delete(_root, true);
         }
@@ -48,9 +61,9 @@ namespace VelriTro.Tests
         /// <summary>
         /// Answers the modal windows the code opens with the given button, from within their own message loop.
         /// </summary>
-        public static Timer Answer(Func<Form, bool> which, DialogResult result)
+        public static System.Windows.Forms.Timer Answer(Func<Form, bool> which, DialogResult result)
         {
-            Timer timer = new Timer { Interval = 100 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(which).ToList())
