@@ -43,7 +43,7 @@ namespace VelriTro
             rounds.Columns.Add("verifyResult");
             int bidSecond = FormPractise_Bid.RoundEndSecond - (int)(numVerStrategy_bidMin.Value * 60 + numVerStrategy_bidSec.Value);
             int won = 0, shown = 0;
-            foreach (DataRow round in rounds.Rows)
+            foreach (DataRow round in rounds.Select())
             {
                 string recordFile = "../../data/recording/" + round["time"] + ".xml";
                 if (!File.Exists(recordFile))
