@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -67,6 +69,28 @@ namespace VelriTro.Tests
         }
 
         [Fact]
+        public void RoundEndsAt1130WithTheVerdict()
+        {
+            using (new ProgramTree())
+            {
+                FormMain._mainForm = null;
+                FormPractise._verifyCodeResult[0] = "4821";
+                string verdict = null;
+                FormPractise_Bid bid = new FormPractise_Bid("test0001", "201003.xml", 3150, new DateTime(2010, 3, 20, 11, 29, 57), 8000);
+                bid.price = 40600;
+                bid.Shown += delegate { bid.bid(false); };
+                using (ProgramTree.Answer(f => f.Text == "请输入校验码", DialogResult.OK, f => f.Controls.OfType<TextBox>().First().Text = "4821"))
+                using (ProgramTree.Answer(f => f.Text == "提示", DialogResult.OK))
+                using (ProgramTree.Answer(f => f is FormPractise_End, DialogResult.OK, f => verdict = f.Controls[0].Text))
+                {
+                    bid.ShowDialog();
+                }
+                Assert.Contains("40600", verdict);
+                Assert.Contains("恭喜", verdict);
+            }
+        }
+
+        [Fact]
         public void BidWindowFollowsTheRecording()
         {
             using (new ProgramTree())
@@ -114,6 +138,67 @@ namespace VelriTro.Tests
 
     public class AcceleratorTests
     {
+        [Fact]
+        public void AcceleratorBBidsByItselfAtThePresetTime()
+        {
+            using (new ProgramTree())
+            using (ProgramTree.Answer(f => f.Text == "请输入校验码", DialogResult.Cancel))
+            {
+                FormPractise_Bid bid = new FormPractise_Bid("test0001", "201003.xml", 3150, new DateTime(2010, 3, 20, 11, 29, 44), 8000);
+                bid.Show();
+                FormAccelerateB accelerator = new FormAccelerateB(true, bid);
+                accelerator.Show();
+                for (int i = 0; i < 50 && bid.price == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+                // The lowest price at 11:29:45 plus the preset 300.
+                Assert.Equal(40200 + 300, bid.price);
+                accelerator.Dispose();
+                bid.Dispose();
+            }
+        }
+
+        [Fact]
+        public void QuickAddAmountsAreSavedForAcceleratorA()
+        {
+            using (new ProgramTree())
+            {
+                FormAccelerate_SetSelfDefine settings = new FormAccelerate_SetSelfDefine();
+                settings.Show();
+                settings.Controls.OfType<NumericUpDown>().First().Value = 800;
+                ProgramTree.Click(settings, "保存");
+                FormPractise_Bid bid = new FormPractise_Bid("test0001", "201003.xml", 3150, new DateTime(2010, 3, 20, 10, 52, 30), 8000);
+                FormAccelerate accelerator = new FormAccelerate(true, bid);
+                Assert.Contains(accelerator.Controls.OfType<Button>(), b => b.Text == "+800");
+                accelerator.Dispose();
+                bid.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OsCheckGoesOnOnlyWhenTheUserChooses()
+        {
+            using (new ProgramTree())
+            {
+                System.Xml.XmlDocument sysInfo = new System.Xml.XmlDocument();
+                sysInfo.Load("../../data/sysInfo.xml");
+                sysInfo.GetElementsByTagName("SysInfo")[0].ChildNodes[5].InnerText = "2";
+                sysInfo.Save("../../data/sysInfo.xml");
+                object main = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormMain));
+                System.Reflection.MethodInfo check = typeof(FormMain).GetMethod("checkOSenvior", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                using (ProgramTree.Answer(f => f is FormOsCheck, DialogResult.None, f => ProgramTree.Click(f, "继续使用")))
+                {
+                    Assert.True((bool)check.Invoke(main, null));
+                }
+                using (ProgramTree.Answer(f => f is FormOsCheck, DialogResult.Cancel))
+                {
+                    Assert.False((bool)check.Invoke(main, null));
+                }
+            }
+        }
+
         [Fact]
         public void SafeLockRefusesReversedRangeAndQuestionsOutsidePrices()
         {

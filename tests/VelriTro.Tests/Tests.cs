@@ -59,20 +59,27 @@ namespace VelriTro.Tests
         }
 
         /// <summary>
-        /// Answers the modal windows the code opens with the given button, from within their own message loop.
+        /// Answers the modal windows the code opens with the given button, from within their own message loop;
+        /// fill first acts on the window (types, reads or clicks), and DialogResult.None leaves the answer to it.
         /// </summary>
-        public static System.Windows.Forms.Timer Answer(Func<Form, bool> which, DialogResult result)
+        public static System.Windows.Forms.Timer Answer(Func<Form, bool> which, DialogResult result, Action<Form> fill = null)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(which).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).Where(which).ToList())
                 {
-                    form.DialogResult = result;
+                    if (fill != null) fill(form);
+                    if (result != DialogResult.None) form.DialogResult = result;
                 }
             };
             timer.Start();
             return timer;
+        }
+
+        public static void Click(Form form, string buttonText)
+        {
+            form.Controls.OfType<Button>().First(b => b.Text == buttonText).PerformClick();
         }
 
         public static T Find<T>(Control parent, string name) where T : Control
