@@ -183,7 +183,7 @@ namespace VelriTro
                 string strline = sr.ReadLine();
                 FormPractise._verifyCodeResult[i] = strline.Trim();
             }
-            
+            sr.Close();
 
         }
 
