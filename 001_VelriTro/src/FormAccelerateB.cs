@@ -52,9 +52,11 @@ namespace VelriTro
             timerCheck.Interval = 200;
             timerCheck.Tick += new EventHandler(timerCheck_Tick);
             timerCheck.Start();
+            this.FormClosed += delegate { timerCheck.Stop(); };
+            this.Disposed += delegate { timerCheck.Stop(); };
             if (simulate)
             {
-                target.FormClosed += delegate { timerCheck.Stop(); Close(); FormMain._mainForm.Visible = true; };
+                target.FormClosed += delegate { Close(); FormMain._mainForm.Visible = true; };
             }
         }
 

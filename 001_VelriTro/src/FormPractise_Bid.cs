@@ -65,6 +65,9 @@ namespace VelriTro
             timerClock.Interval = 200;
             timerClock.Tick += new EventHandler(timerClock_Tick);
             timerClock.Start();
+            // The clock stops with the window, whether it is closed or only disposed.
+            this.FormClosed += delegate { timerClock.Stop(); };
+            this.Disposed += delegate { timerClock.Stop(); };
             showState();
         }
 
