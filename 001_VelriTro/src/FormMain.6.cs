@@ -64,6 +64,7 @@ namespace VelriTro
             dGridVerifyStrategyResult.AutoGenerateColumns = false;
             dGridVerifyStrategyResult.DataSource = rounds;
             lblVerifyStrategyResult.Text = "该策略在历届拍卖中的成功率是" + (shown == 0 ? 0 : won * 100 / shown) + "%";
+            flowLayoutVerifyResult.Visible = true;
         }
 
         private void numVerStrategy_addPrice_ValueChanged(object sender, EventArgs e)

@@ -41,7 +41,9 @@ namespace VelriTro.Tests
                 DataTable rounds = (DataTable)ProgramTree.Find<DataGridView>(main, "dGridVerifyStrategyResult").DataSource;
                 Assert.Equal(new[] { "201005", "201004", "201003", "201002" }, rounds.Rows.Cast<DataRow>().Select(r => r["time"].ToString()));
                 Assert.Equal("注册版显示详细验证结果", rounds.Rows[3]["verifyResult"]);
-                Assert.StartsWith("该策略在历届拍卖中的成功率是", ProgramTree.Find<Label>(main, "lblVerifyStrategyResult").Text);
+                Label rate = ProgramTree.Find<Label>(main, "lblVerifyStrategyResult");
+                Assert.StartsWith("该策略在历届拍卖中的成功率是", rate.Text);
+                Assert.True(rate.Visible);
                 Label hangWay = ProgramTree.Find<Label>(main, "lblVerifyStrategy_HangWay");
                 string direct = hangWay.Text;
                 ProgramTree.Find<NumericUpDown>(main, "numVerStrategy_addPrice").Value = 400;
