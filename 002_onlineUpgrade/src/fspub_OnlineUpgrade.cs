@@ -412,9 +412,13 @@ namespace onlineUpgrade
             {
                 MessageBox.Show(_mbxDownloadUpdatePatchFinished);
                 _runUpdate[0] = "true";
-                // Closed on its own thread and waited for, so its closing handlers run before the directory changes.
-                _mainForm.Invoke(new MethodInvoker(_mainForm.Close));
-                Directory.SetCurrentDirectory("../../update patch/");
+                // Both on the form's own thread: its closing handlers run before the directory changes, and the
+                // directory has changed before its message loop ends and the patch is started.
+                _mainForm.Invoke(new MethodInvoker(delegate
+                {
+                    _mainForm.Close();
+                    Directory.SetCurrentDirectory("../../update patch/");
+                }));
             }
             else if (r == "fail")//升级包下载失败
             {
