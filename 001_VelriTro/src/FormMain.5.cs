@@ -37,15 +37,9 @@ namespace VelriTro
         private DeleFetchEmergencyPushMsg _fetchEmergencyPushMsgCaller;
         private IAsyncResult _fetchEmergencyPushMsgAsync;
 
-        private static readonly object _queryLock = new object();
-
         private DataTable queryDB(string sqlStr)
         {
-            // The library fetches its connection string through one file in the working directory, so queries take turns.
-            lock (_queryLock)
-            {
-                return new onlineUpgrade.fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", true, this, _runUpdate).queryDB(sqlStr);
-            }
+            return new onlineUpgrade.fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", true, this, _runUpdate).queryDB(sqlStr);
         }
 
         private string FillDetailUseWmi(int pid)

@@ -430,16 +430,22 @@ namespace onlineUpgrade
             }
         }
 
+        //连接字符串经由工作目录中的同一个文件取得，同时运行的升级与查询轮流使用它
+        private static readonly object _connStrFileLock = new object();
+
         private void setConnectionStr()
         {
-            WebClient localClient = new WebClient();
-            localClient.DownloadFile(UpdateServer + "connStr.xml", "connStr.xml");
-            DataSet ds = new DataSet();
-            ds.ReadXml("connStr.xml");
-            string first = ds.Tables[0].Rows[0][0].ToString();
-            ds.Dispose();
-            File.Delete("connStr.xml");
-            _connectionStr = decryptPwd(first);
+            lock (_connStrFileLock)
+            {
+                WebClient localClient = new WebClient();
+                localClient.DownloadFile(UpdateServer + "connStr.xml", "connStr.xml");
+                DataSet ds = new DataSet();
+                ds.ReadXml("connStr.xml");
+                string first = ds.Tables[0].Rows[0][0].ToString();
+                ds.Dispose();
+                File.Delete("connStr.xml");
+                _connectionStr = decryptPwd(first);
+            }
         }
 
         private string decryptPwd(string encryptedCode)//解密
