@@ -64,6 +64,8 @@ namespace VelriTro
                 label41.Text = "    针对新版国拍程序开发，自动在预设的时间（例如14:59:45）依次点击当前最低价+300按钮和出价按钮，用户只需在弹出窗口中输入验证码提交即可。支持国拍新版v7.2.7，仅限修改出价阶段使用。";
 
             }
+            // The workers started below show their message boxes on this window's thread, through its handle.
+            CreateHandle();
             onlineUpgrade.fspub_OnlineUpgrade DownUp;
             Random rd = new Random();
             if (rd.Next() % 5 == 0)
@@ -316,7 +318,7 @@ namespace VelriTro
                 }
                 if (updateInfo != string.Empty)
                 {
-                    MessageBox.Show("软件已自动联网更新了" + updateInfo, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    Invoke(new MethodInvoker(delegate { MessageBox.Show("软件已自动联网更新了" + updateInfo, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information); }));
                 }
                 return "succ";
             }

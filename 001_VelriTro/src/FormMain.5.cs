@@ -115,7 +115,7 @@ namespace VelriTro
             string msg = _fetchEmergencyPushMsgCaller.EndInvoke(out _threadID, result);
             if (msg != string.Empty)
             {
-                MessageBox.Show(msg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Invoke(new MethodInvoker(delegate { MessageBox.Show(msg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information); }));
             }
         }
 

@@ -276,7 +276,7 @@ namespace onlineUpgrade
 
                     if (latestProdVersion == getStrVersion(moduleList.Rows[0]["version"].ToString()))//如果可升级版本已经是该框架下最新版本
                     {
-                        MessageBox.Show(_mbxNeedUpdate);
+                        showMessageBox(_mbxNeedUpdate);
 
                         string downloadAddress = returnAddress(currFramework);
                         if (downloadAddress == "null")//如果升级包路径表(freeman_updatePatch)中没有需要的路径，尝试完整版
@@ -303,7 +303,7 @@ namespace onlineUpgrade
                     {
                         MessageBoxButtons messageBoxButtons = MessageBoxButtons.YesNo;
                         string currFramework2 = getCurrFramework(getStrVersion(moduleList.Rows[0]["version"].ToString()));
-                        DialogResult result = MessageBox.Show(_mbxSingleVerUpgradeStr1 + currFramework2.ToString() + _mbxSingleVerUpgradeStr2, "", messageBoxButtons);
+                        DialogResult result = showMessageBox(_mbxSingleVerUpgradeStr1 + currFramework2.ToString() + _mbxSingleVerUpgradeStr2, "", messageBoxButtons);
                         if (result == DialogResult.Yes)
                         {
                             string downloadAddress = returnAddress(currFramework2);
@@ -333,7 +333,7 @@ namespace onlineUpgrade
                     {
                         MessageBoxButtons messageBoxButtons = MessageBoxButtons.YesNo;
                         string currFramework2 = getCurrFramework(getStrVersion(moduleList.Rows[0]["version"].ToString()));
-                        DialogResult result = MessageBox.Show(_mbxMultiVerUpgradeStr1 + currFramework2.ToString() + _mbxMultiVerUpgradeStr2, "", messageBoxButtons);
+                        DialogResult result = showMessageBox(_mbxMultiVerUpgradeStr1 + currFramework2.ToString() + _mbxMultiVerUpgradeStr2, "", messageBoxButtons);
                         if (result == DialogResult.Yes)
                         {
                             string downloadAddress = returnAddress(currFramework2);
@@ -385,7 +385,7 @@ namespace onlineUpgrade
                 else
                 {
                     if (!_silentUpgrade)
-                        MessageBox.Show(_mbxNoUpdate);
+                        showMessageBox(_mbxNoUpdate);
                     return "latest";
                 }
             }
@@ -393,7 +393,7 @@ namespace onlineUpgrade
             {
                 if (!_silentUpgrade)
                 {
-                    MessageBox.Show(_mbxUpdateNoInternet);
+                    showMessageBox(_mbxUpdateNoInternet);
                 }
                 return "noConnect";
             }
@@ -410,7 +410,7 @@ namespace onlineUpgrade
             string r = deleDU.EndInvoke(result);
             if (r == "succ")//下载升级包成功
             {
-                MessageBox.Show(_mbxDownloadUpdatePatchFinished);
+                showMessageBox(_mbxDownloadUpdatePatchFinished);
                 _runUpdate[0] = "true";
                 // Both on the form's own thread: its closing handlers run before the directory changes, and the
                 // directory has changed before its message loop ends and the patch is started.
@@ -424,10 +424,18 @@ namespace onlineUpgrade
             {
                 if (!_silentUpgrade)
                 {
-                    MessageBox.Show(_mbxUpdateFailed);
+                    showMessageBox(_mbxUpdateFailed);
                     return;
                 }
             }
+        }
+
+        /// <summary>
+        /// 在主窗体的线程上显示消息框（升级在线程池上运行），返回用户的选择
+        /// </summary>
+        private DialogResult showMessageBox(string text, string caption = "", MessageBoxButtons buttons = MessageBoxButtons.OK)
+        {
+            return (DialogResult)_mainForm.Invoke(new Func<DialogResult>(delegate { return MessageBox.Show(text, caption, buttons); }));
         }
 
         //连接字符串经由工作目录中的同一个文件取得，同时运行的升级与查询轮流使用它

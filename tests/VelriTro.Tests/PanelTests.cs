@@ -14,7 +14,7 @@ namespace VelriTro.Tests
     /// </summary>
     public class PanelTests
     {
-        private static FormMain Start(bool show)
+        internal static FormMain Start(bool show)
         {
             FormMain._formCover = new FormCover();
             FormMain main;

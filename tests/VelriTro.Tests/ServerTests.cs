@@ -47,13 +47,14 @@ namespace VelriTro.Tests
         [Fact]
         public void DataUpdateFetchesNewerFilesOnceAndTheEmergencyMessage()
         {
-            using (new ProgramTree())
+            using (ProgramTree tree = new ProgramTree())
             {
+                // Its constructor starts the same update in the background, against the unreachable shipped server.
+                FormMain main = PanelTests.Start(false);
+                tree.AwaitWorkers();
                 int messages = 0;
                 using (ProgramTree.Answer(f => f.Text == "提示" && ++messages > 0, DialogResult.OK))
                 {
-                    // Without its constructor, which starts the same update in the background.
-                    FormMain main = (FormMain)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(FormMain));
                     string shipped = fspub_OnlineUpgrade.UpdateServer;
                     fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:8765/";
                     try
@@ -87,18 +88,23 @@ namespace VelriTro.Tests
         [Fact]
         public void UpgradeDownloadsThePatchOrSaysItCannotConnect()
         {
-            using (new ProgramTree())
-            using (ProgramTree.Answer(f => true, DialogResult.OK))
+            using (ProgramTree tree = new ProgramTree())
             {
+                // The library shows its messages through the main window's thread.
+                FormMain main = PanelTests.Start(false);
+                tree.AwaitWorkers();
                 string shipped = fspub_OnlineUpgrade.UpdateServer;
-                fspub_OnlineUpgrade upgrade = new fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", false, null, new[] { "false" });
+                fspub_OnlineUpgrade upgrade = new fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", false, main, new[] { "false" });
                 try
                 {
-                    fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:8765/";
-                    Assert.Equal("succ", Call(upgrade, "downloadUpdatePatch"));
-                    Assert.True(File.Exists("../../update patch/updatePatch.exe"));
-                    fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:9/";
-                    Assert.Equal("noConnect", Call(new fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", false, null, new[] { "false" }), "downloadUpdatePatch"));
+                    using (ProgramTree.Answer(f => true, DialogResult.OK))
+                    {
+                        fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:8765/";
+                        Assert.Equal("succ", Call(upgrade, "downloadUpdatePatch"));
+                        Assert.True(File.Exists("../../update patch/updatePatch.exe"));
+                        fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:9/";
+                        Assert.Equal("noConnect", Call(new fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", false, main, new[] { "false" }), "downloadUpdatePatch"));
+                    }
                 }
                 finally
                 {

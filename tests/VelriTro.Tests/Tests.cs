@@ -47,6 +47,13 @@ namespace VelriTro.Tests
         {
             // The windows under test start server work in the background, which works in the current
             // directory; it ends before the next test lays out its own tree.
+            AwaitWorkers();
+            Directory.SetCurrentDirectory(_oldDir);
+            Directory.Delete(_root, true);
+        }
+
+        public void AwaitWorkers()
+        {
             int idle, io;
             for (int i = 0; i < 200; i++)
             {
@@ -54,8 +61,6 @@ namespace VelriTro.Tests
                 if (idle >= _idleWorkers) break;
                 Thread.Sleep(50);
             }
-            Directory.SetCurrentDirectory(_oldDir);
-            Directory.Delete(_root, true);
         }
 
         /// <summary>
