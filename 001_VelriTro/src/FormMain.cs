@@ -1962,7 +1962,7 @@ namespace VelriTro
             tableLayoutPanel6.Controls.Add(label77, 0, 5);
             tableLayoutPanel6.Controls.Add(label76, 1, 2);
             tableLayoutPanel6.Controls.Add(label75, 1, 0);
-            tableLayoutPanel6.Controls.Add(linkLblVisitRecommend, 1, 7);
+            tableLayoutPanel6.Controls.Add(linkLblVisitRecommend, 2, 7);
             tableLayoutPanel6.Controls.Add(label46, 0, 0);
             tableLayoutPanel6.Controls.Add(label32, 0, 1);
             tableLayoutPanel6.Controls.Add(label47, 0, 2);
