@@ -70,7 +70,7 @@ namespace VelriTro
         private void numVerStrategy_addPrice_ValueChanged(object sender, EventArgs e)
         {
             if (numVerStrategy_addPrice.Value > FormPractise_Bid.PriceRange)
-                lblVerifyStrategy_HangWay.Text = "秒后输完校验码，挂起式出价：等最低价涨到出价-300以内时按下\"确定\"提交";
+                lblVerifyStrategy_HangWay.Text = "秒后输完校验码，挂起至差价300内提交";
             else
                 lblVerifyStrategy_HangWay.Text = "秒后输完校验码并按下\"确定\"提交";
             if (dGridVerifyStrategyResult.DataSource != null) btnCalcVerifyStrategyResult_Click(sender, e);

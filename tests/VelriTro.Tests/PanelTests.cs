@@ -47,8 +47,8 @@ namespace VelriTro.Tests
                 Label hangWay = ProgramTree.Find<Label>(main, "lblVerifyStrategy_HangWay");
                 string direct = hangWay.Text;
                 ProgramTree.Find<NumericUpDown>(main, "numVerStrategy_addPrice").Value = 400;
-                Assert.Contains("挂起式", hangWay.Text);
-                Assert.DoesNotContain("挂起式", direct);
+                Assert.Contains("挂起", hangWay.Text);
+                Assert.DoesNotContain("挂起", direct);
                 main.Close();
             }
         }
