@@ -642,7 +642,7 @@ namespace VelriTro
                     dr["startTimeValue"] = timeDivider.ToString();
                     dr["startTimeText"] = tmp.Hour.ToString() + "时" + tmp.Minute.ToString() + "分";
                     dt.Rows.Add(dr);
-                    if (timeDivider <= 17700) timeDivider += 300;
+                    if (timeDivider <= 17400) timeDivider += 300;
                     else timeDivider += 60;
                 }
             }

@@ -132,6 +132,40 @@ namespace VelriTro.Tests
         }
 
         [Fact]
+        public void ChosenRoundOffersStartTimesInFiveThenOneMinuteSteps()
+        {
+            using (new ProgramTree())
+            {
+                // With a code entered, though not a valid one, the trial lets the round be chosen.
+                File.WriteAllText("../../data/sysInfo.xml", File.ReadAllText("../../data/sysInfo.xml").Replace("<regCode>null</regCode>", "<regCode>0123456789ABCDEF</regCode>"));
+                FormMain main = Start(false);
+                ComboBox item = ProgramTree.Find<ComboBox>(main, "cbxSimulateItem");
+                Assert.True(item.Enabled);
+                item.SelectedIndex = 1;
+                DataTable times = (DataTable)ProgramTree.Find<ComboBox>(main, "cbxSimulateStartTime").DataSource;
+                Assert.Equal(new[] { "3300", "3600", "3900", "4200", "4500", "4800", "5100", "5160", "5220", "5280", "5340" }, times.Rows.Cast<DataRow>().Select(r => (string)r["startTimeValue"]));
+                Assert.Equal("11时29分", times.Rows[times.Rows.Count - 1]["startTimeText"]);
+
+                // A company round from 2014 on runs in the afternoon, up to 14:59.
+                File.WriteAllText("../../data/bidItem_comp.xml", "<NewDataSet><bidItem><time>201403</time><date>15</date><startTime>17000</startTime><licenseNum>1000</licenseNum><displayInSimulation>True</displayInSimulation></bidItem></NewDataSet>");
+                FormMain._bidType = FormMain.BidType.Company;
+                FormMain._bidItemDir = Path.GetFullPath("../../data/bidItem_comp.xml");
+                try
+                {
+                    item.SelectedIndex = 0;
+                    times = (DataTable)ProgramTree.Find<ComboBox>(main, "cbxSimulateStartTime").DataSource;
+                    Assert.Equal(new[] { "17100", "17400", "17700", "17760", "17820", "17880", "17940" }, times.Rows.Cast<DataRow>().Select(r => (string)r["startTimeValue"]));
+                    Assert.Equal("14时59分", times.Rows[times.Rows.Count - 1]["startTimeText"]);
+                }
+                finally
+                {
+                    FormMain._bidType = FormMain.BidType.Personal;
+                }
+                main.Dispose();
+            }
+        }
+
+        [Fact]
         public void MenuItemOpensWhatItsHomeLinkOpens()
         {
             using (new ProgramTree())
