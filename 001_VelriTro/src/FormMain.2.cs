@@ -244,9 +244,7 @@ namespace VelriTro
                     string targetFileDir = @"../../policy/policyPatch.exe";
                     var wc = new WebClient();
                     wc.DownloadFile(sourceFileDir, targetFileDir);
-                    Directory.SetCurrentDirectory(Path.GetFullPath(@"../../policy/"));
-                    Process.Start("policyPatch.exe");
-                    Directory.SetCurrentDirectory(Path.GetFullPath(@"../bin/release/"));
+                    Process.Start(new ProcessStartInfo(Path.GetFullPath(targetFileDir)) { WorkingDirectory = Path.GetFullPath(@"../../policy/") });
                     sourceFileDir = dt.Rows[i]["info1"].ToString();
                     targetFileDir = @"../../data/policyList.xml";
                     wc.DownloadFile(sourceFileDir, targetFileDir);
@@ -300,9 +298,7 @@ namespace VelriTro
                     string targetFileDir = @"../../data/recording/bidItemPatch.exe";
                     var wc = new WebClient();
                     wc.DownloadFile(sourceFileDir, targetFileDir);
-                    Directory.SetCurrentDirectory(Path.GetFullPath(@"../../data/recording/"));
-                    Process.Start("bidItemPatch.exe");
-                    Directory.SetCurrentDirectory(Path.GetFullPath(@"../../bin/release/"));
+                    Process.Start(new ProcessStartInfo(Path.GetFullPath(targetFileDir)) { WorkingDirectory = Path.GetFullPath(@"../../data/recording/") });
                     sourceFileDir = dt.Rows[i]["info1"].ToString();
                     targetFileDir = @"../../data/bidItem.xml";
                     wc.DownloadFile(sourceFileDir, targetFileDir);
