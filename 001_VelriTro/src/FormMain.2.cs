@@ -149,18 +149,7 @@ namespace VelriTro
             /*===================================used for simulation============================*/
             DataSet ds = new DataSet();
             ds.ReadXml(_bidItemDir);
-            if (ds.Tables.Count == 0)
-            {
-                return;
-            }
-            else
-            {
-                if (ds.Tables[0].Rows.Count == 0)
-                {
-                    return;
-                }
-            }
-            for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+            for (int i = 0; ds.Tables.Count != 0 && i < ds.Tables[0].Rows.Count; i++)
             {
                 if (System.Convert.ToBoolean(ds.Tables[0].Rows[i]["displayInSimulation"].ToString()))
                 {
