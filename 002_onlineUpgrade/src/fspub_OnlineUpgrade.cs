@@ -97,8 +97,8 @@ namespace onlineUpgrade
 
         #region 在线升级组件内部方法
 
-        //double类型的版本号，例如：2.0.1.0返回的是2.01
-        private double getVersion(string version)
+        //版本号的前两位，逐位按数字比较，例如：2.0.1.0返回的是2.0，2.10高于2.9
+        private Version getVersion(string version)
         {
             string tVersion;
             int iPos = version.IndexOf('.');
@@ -120,9 +120,9 @@ namespace onlineUpgrade
             }
             else
             {
-                tVersion = version;
+                tVersion = version + ".0";
             }
-            return Convert.ToDouble(tVersion, CultureInfo.InvariantCulture);
+            return new Version(tVersion);
         }
 
         //string类型的版本号，例如：2.0.1.0返回的是“2.0”
@@ -255,8 +255,8 @@ namespace onlineUpgrade
                 string sqlStr = "Select * from freeman_prodList where prodName=@prodName";
                 DataTable moduleList = queryDB(sqlStr, new MySqlParameter("@prodName", _prodID));
                 string appversion = Application.ProductVersion.ToString();
-                double currVersion = getVersion(appversion);
-                double databaseNewestVersion = getVersion(moduleList.Rows[0]["version"].ToString());
+                Version currVersion = getVersion(appversion);
+                Version databaseNewestVersion = getVersion(moduleList.Rows[0]["version"].ToString());
 
                 //如果数据库中该产品的最新版本较新
                 if (databaseNewestVersion > currVersion)
