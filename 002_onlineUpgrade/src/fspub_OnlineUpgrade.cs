@@ -461,11 +461,15 @@ namespace onlineUpgrade
             byte[] key = Encoding.ASCII.GetBytes("CHANGEME");
             byte[] IV = Encoding.ASCII.GetBytes("CHANGEME");
             byte[] tempCode = Convert.FromBase64String(encryptedCode);
-            DESCryptoServiceProvider tDES = new DESCryptoServiceProvider();
-            MemoryStream MStream = new MemoryStream(tempCode);
-            CryptoStream CStream = new CryptoStream(MStream, tDES.CreateDecryptor(key, IV), CryptoStreamMode.Read);
-            StreamReader SReader = new StreamReader(CStream);
-            return SReader.ReadToEnd();
+            using (DESCryptoServiceProvider tDES = new DESCryptoServiceProvider())
+            {
+                MemoryStream MStream = new MemoryStream(tempCode);
+                CryptoStream CStream = new CryptoStream(MStream, tDES.CreateDecryptor(key, IV), CryptoStreamMode.Read);
+                using (StreamReader SReader = new StreamReader(CStream))
+                {
+                    return SReader.ReadToEnd();
+                }
+            }
         }
 
         /// <summary>
@@ -481,16 +485,19 @@ namespace onlineUpgrade
                 {
                     setConnectionStr();
                 }
-                MySqlConnection conn = new MySqlConnection();
-                conn.ConnectionString = _connectionStr;
-                if (conn.State == System.Data.ConnectionState.Closed)
+                using (MySqlConnection conn = new MySqlConnection())
                 {
-                    conn.Open();
+                    conn.ConnectionString = _connectionStr;
+                    if (conn.State == System.Data.ConnectionState.Closed)
+                    {
+                        conn.Open();
+                    }
+                    using (MySqlCommand mc = new MySqlCommand(sqlStr, conn))
+                    {
+                        mc.ExecuteNonQuery();
+                    }
+                    conn.Close();
                 }
-                MySqlCommand mc = new MySqlCommand(sqlStr, conn);
-                mc.ExecuteNonQuery();
-                mc.Dispose();
-                conn.Close();
                 return true;
             }
             catch
@@ -512,24 +519,26 @@ namespace onlineUpgrade
                 {
                     setConnectionStr();
                 }
-                MySqlConnection conn = new MySqlConnection();
-                conn.ConnectionString = _connectionStr;
-                if (conn.State == System.Data.ConnectionState.Closed)
+                using (MySqlConnection conn = new MySqlConnection())
                 {
-                    conn.Open();
-                }
-                MySqlDataAdapter da = new MySqlDataAdapter(sqlStr, conn);
-                DataSet ds = new DataSet();
-                da.Fill(ds, "table1");
-                conn.Close();
-                if (ds != null && ds.Tables.Count != 0)
-                {
-                    return ds.Tables[0];
-                }
-                else
-                {
-                    //在线升级模块如果没有查询到可升级包，应该返回null
-                    return null;
+                    conn.ConnectionString = _connectionStr;
+                    if (conn.State == System.Data.ConnectionState.Closed)
+                    {
+                        conn.Open();
+                    }
+                    MySqlDataAdapter da = new MySqlDataAdapter(sqlStr, conn);
+                    DataSet ds = new DataSet();
+                    da.Fill(ds, "table1");
+                    conn.Close();
+                    if (ds != null && ds.Tables.Count != 0)
+                    {
+                        return ds.Tables[0];
+                    }
+                    else
+                    {
+                        //在线升级模块如果没有查询到可升级包，应该返回null
+                        return null;
+                    }
                 }
             }
             catch
@@ -550,25 +559,27 @@ namespace onlineUpgrade
             {
                 setConnectionStr();
             }
-            MySqlConnection conn = new MySqlConnection();
-            conn.ConnectionString = _connectionStr;
-            if (conn.State == System.Data.ConnectionState.Closed)
+            using (MySqlConnection conn = new MySqlConnection())
             {
-                conn.Open();
+                conn.ConnectionString = _connectionStr;
+                if (conn.State == System.Data.ConnectionState.Closed)
+                {
+                    conn.Open();
+                }
+                MySqlDataAdapter da = new MySqlDataAdapter(sqlStr, conn);
+                if (parameters != null)
+                {
+                    da.SelectCommand.Parameters.AddRange(parameters);
+                }
+                DataSet ds = new DataSet();
+                da.Fill(ds, "table1");
+                conn.Close();
+                if (ds.Tables.Count != 0)
+                {
+                    return ds.Tables[0];
+                }
+                return null;
             }
-            MySqlDataAdapter da = new MySqlDataAdapter(sqlStr, conn);
-            if (parameters != null)
-            {
-                da.SelectCommand.Parameters.AddRange(parameters);
-            }
-            DataSet ds = new DataSet();
-            da.Fill(ds, "table1");
-            conn.Close();
-            if (ds.Tables.Count != 0)
-            {
-                return ds.Tables[0];
-            }
-            return null;
         }
         #endregion
     }
