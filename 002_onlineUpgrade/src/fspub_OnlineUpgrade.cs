@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Net;
 using MySql.Data.MySqlClient;

@@ -140,9 +140,10 @@ namespace VelriTro.Tests
                 File.WriteAllText("../../data/sysInfo.xml", File.ReadAllText("../../data/sysInfo.xml").Replace("<regCode>null</regCode>", "<regCode>0123456789ABCDEF</regCode>"));
                 FormMain main = Start(false);
                 ComboBox item = ProgramTree.Find<ComboBox>(main, "cbxSimulateItem");
+                ComboBox startTime = ProgramTree.Find<ComboBox>(main, "cbxSimulateStartTime");
                 Assert.True(item.Enabled);
                 item.SelectedIndex = 1;
-                DataTable times = (DataTable)ProgramTree.Find<ComboBox>(main, "cbxSimulateStartTime").DataSource;
+                DataTable times = (DataTable)startTime.DataSource;
                 Assert.Equal(new[] { "3300", "3600", "3900", "4200", "4500", "4800", "5100", "5160", "5220", "5280", "5340" }, times.Rows.Cast<DataRow>().Select(r => (string)r["startTimeValue"]));
                 Assert.Equal("11时29分", times.Rows[times.Rows.Count - 1]["startTimeText"]);
 
@@ -153,7 +154,7 @@ namespace VelriTro.Tests
                 try
                 {
                     item.SelectedIndex = 0;
-                    times = (DataTable)ProgramTree.Find<ComboBox>(main, "cbxSimulateStartTime").DataSource;
+                    times = (DataTable)startTime.DataSource;
                     Assert.Equal(new[] { "17100", "17400", "17700", "17760", "17820", "17880", "17940" }, times.Rows.Cast<DataRow>().Select(r => (string)r["startTimeValue"]));
                     Assert.Equal("14时59分", times.Rows[times.Rows.Count - 1]["startTimeText"]);
                 }

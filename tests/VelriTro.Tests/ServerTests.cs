@@ -101,9 +101,9 @@ namespace VelriTro.Tests
                     {
                         fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:8765/";
                         Assert.Equal("succ", Call(upgrade, "downloadUpdatePatch"));
+                        Assert.True(File.Exists("../../update patch/updatePatch.exe"));
                         // Versions compare part by part as numbers: the tenth minor release is newer than the ninth.
                         Assert.True(((IComparable)Call(upgrade, "getVersion", "1.10.0.0")).CompareTo(Call(upgrade, "getVersion", "1.9.0.0")) > 0);
-                        Assert.True(File.Exists("../../update patch/updatePatch.exe"));
                         fspub_OnlineUpgrade.UpdateServer = "http://127.0.0.1:9/";
                         Assert.Equal("noConnect", Call(new fspub_OnlineUpgrade("LicenseBid", "上海私车牌照竞拍助手", "CHS", false, main, new[] { "false" }), "downloadUpdatePatch"));
                     }
